@@ -42,6 +42,7 @@ namespace ConsoleApplication2.Tests
         [InlineData("[1, 2, 3]", new[] { 5, 1, 2, 3, 9, 0 })]
         [InlineData("[7, 8, 9]", new[] { 4, 7, 8, 9, 0 })]
         [InlineData("[1, 2]", new[] { 1, 2, 4, 5, 7, 8, 0 })]
+        [InlineData("[]", new[] { 0 })]
         public void PrintsTheLongestRunOfStepsOfOne(string expected, int[] numbers)
         {
             Assert.Equal(expected, Run("002_ConsoleApplication2", numbers));

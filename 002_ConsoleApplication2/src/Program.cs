@@ -61,6 +61,8 @@ namespace ConsoleApplication2
             Node<int> element = list.GetFirst();
             Node<int> begin = temp;
             int counter = 1,max=0;
+            if (temp == null)
+                return newlist;
             while (temp.GetNext() != null)
             {
                 if (temp.GetNext().GetInfo()-temp.GetInfo() == 1)
